@@ -57,6 +57,9 @@ public class LevelSelection : MonoBehaviour {
 		//for mouse click event
 		if(Input.GetMouseButtonDown(0))
 		{
+			for (int i = 0; i < leveltex.Length; i++)
+				if (i < level && leveltex[i].HitTest(Input.mousePosition))
+					Application.LoadLevel(target[i]);
 		}
 	}
 }
